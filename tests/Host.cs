@@ -28,10 +28,15 @@ class Host : Ice.Lib.App.Launch
         return (TextBox)form.Controls.Find(name, true).Single();
     }
 
-    /// <summary>Clicks the tool of that key on the form's toolbars or menus.</summary>
+    /// <summary>The tool of that key on the form's toolbars or menus.</summary>
     public static ToolStripItem Tool(Form form, string key)
     {
-        return Strips(form).SelectMany(s => s.Items.Find(key, true)).First();
+        return Strips(form).SelectMany(s => Items(s.Items)).First(i => i.Name == key);
+    }
+
+    private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+    {
+        return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? Items(((ToolStripDropDownItem)i).DropDownItems) : new ToolStripItem[0]));
     }
 
     private static IEnumerable<ToolStrip> Strips(Control control)

@@ -34,14 +34,7 @@ namespace Infragistics.Win.UltraWinStatusBar
 
             public UltraStatusPanel this[string key]
             {
-                get
-                {
-                    foreach (UltraStatusPanel panel in bar.Items)
-                    {
-                        if (panel.Key == key) return panel;
-                    }
-                    throw new ArgumentException("No status panel " + key);
-                }
+                get { return (UltraStatusPanel)bar.Items[key]; }
             }
 
             public void AddRange(UltraStatusPanel[] panels)
@@ -55,7 +48,12 @@ namespace Infragistics.Win.UltraWinStatusBar
     {
         private PanelStyle style;
 
-        public string Key { get; set; }
+        /// <summary>The panel's key, which names its item on the strip.</summary>
+        public string Key
+        {
+            get { return Name; }
+            set { Name = value; }
+        }
 
         public PanelSizingMode SizingMode
         {
