@@ -28,6 +28,13 @@ class Host : Ice.Lib.App.Launch
         return (TextBox)form.Controls.Find(name, true).Single();
     }
 
+    /// <summary>Asserts what the Group ID and Doc boxes show.</summary>
+    public static void Shows(Form form, string groupID, string docID)
+    {
+        Xunit.Assert.Equal(groupID, Box(form, "txtGroupID").Text);
+        Xunit.Assert.Equal(docID, Box(form, "txtDoc").Text);
+    }
+
     /// <summary>The tool of that key on the form's toolbars or menus.</summary>
     public static ToolStripItem Tool(Form form, string key)
     {

@@ -63,8 +63,7 @@ public class ToolTests
 
         Assert.Equal("", host.Trans.CurGroupID);
         Assert.Equal(0, host.Trans.CurDocID);
-        Assert.Equal("", Host.Box(form, "txtGroupID").Text);
-        Assert.Equal("0", Host.Box(form, "txtDoc").Text);
+        Host.Shows(form, "", "0");
         form.Dispose();
     }
 

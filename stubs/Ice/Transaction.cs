@@ -211,7 +211,7 @@ namespace Ice.Lib.Framework
             Row = row;
         }
 
-        public int Row { get; private set; }
+        internal int Row { get; private set; }
     }
 
     public enum RuleCondition { Always }
@@ -245,8 +245,8 @@ namespace Ice.Lib.Framework
             Columns = columns;
         }
 
-        public string ViewName { get; private set; }
-        public string[] Columns { get; private set; }
+        internal string ViewName { get; private set; }
+        internal string[] Columns { get; private set; }
 
         public static RuleAction DisableColumns(EpiTransaction trans, string viewName, string[] columns)
         {
