@@ -40,11 +40,6 @@ namespace Erp.Proc
                 get { return this.Rows.Count; }
             }
 
-            protected override DataTable CreateInstance()
-            {
-                return new APPIVoidingPostParamDataTable();
-            }
-
             private void AddColumn(string name, Type type, object defaultValue)
             {
                 this.Columns.Add(name, type).DefaultValue = defaultValue;
