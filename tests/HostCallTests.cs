@@ -18,6 +18,10 @@ public class HostCallTests
         Form form;
         Host host = Host.Open(new LaunchFormOptions { ValueIn = new Hashtable { { "GroupID", "G10" }, { "DocID", 101 } } }, out form);
         host.Trans.SubmitToAgent("AGENT", 10, 3);
+        APPIVoidingPostAdapter fresh = new APPIVoidingPostAdapter(host.Trans);
+        fresh.BOConnect();
+        fresh.GetParamsFromAgent("AGENT", 10, 3);
+        Assert.Equal("G10", fresh.ProcData.APPIVoidingPostParam.Rows[0]["GroupID"]);
         form.Dispose();
 
         host = Host.Open(new ReportArgs { agentID = "AGENT", angetSchedNum = 10, agentTaskNum = 3, ValueIn = "IGNORED" }, out form);

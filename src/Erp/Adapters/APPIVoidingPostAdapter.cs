@@ -110,9 +110,9 @@ namespace Erp.Adapters
             try
             {
                 dsNew = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // When the parameter table is empty, the agent's result is dropped and procData is
+                // When the agent's parameter table is empty, its result is dropped and procData is
                 // left as it is.
-                if (procData.APPIVoidingPostParam.Count > 0)
+                if (dsNew.APPIVoidingPostParam.Count > 0)
                 {
                     procData.Clear();
                     procData.Merge(dsNew, false, MissingSchemaAction.Ignore);
