@@ -59,6 +59,11 @@ public class HostCallTests
         Assert.Equal(44, host.Trans.CurDocID);
         Host.Shows(form, "SAVED", "44");
         form.Dispose();
+
+        task.ValueIn = null;
+        host = Host.Open(task, out form);
+        Assert.Equal("SAVED", host.Trans.CurGroupID);
+        form.Dispose();
     }
 
     [Fact]

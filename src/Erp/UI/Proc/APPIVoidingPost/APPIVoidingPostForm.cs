@@ -724,10 +724,9 @@ namespace Erp.UI.Proc.APPIVoidingPost
                         this.trans.CurSeqNum = (int) htIn["SeqNum"];
                     }
                 }
-                else
+                else if (LaunchFormOpts.ValueIn != null)
                 {
-                    // The non-hashtable form needs a non-null ValueIn, since ToString is called on
-                    // it directly.
+                    // With no ValueIn, as from a process-set task, the group ID is left as it is.
                     this.trans.CurGroupID = LaunchFormOpts.ValueIn.ToString();
                 }
             }
