@@ -599,11 +599,13 @@ namespace Erp.UI.Proc.APPIVoidingPost
         {
             try
             {
-                // Any failure while resetting parameters is swallowed, so Clear never raises an
-                // error to the user.
+                // A failure while resetting parameters is shown to the user.
                 trans.GetNewParameters();
             }
-            catch{}
+            catch (Exception ex)
+            {
+                Ice.Lib.ExceptionBox.Show(ex);
+            }
         }
         protected override void SetDisplay()
         {
