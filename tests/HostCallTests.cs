@@ -13,7 +13,7 @@ using Xunit;
 public class HostCallTests
 {
     [Fact]
-    public void J10_J3_SubmittedParametersReopenFromTheAgentTask()
+    public void SubmittedParametersReopenFromTheAgentTask()
     {
         Form form;
         Host host = Host.Open(new LaunchFormOptions { ValueIn = new Hashtable { { "GroupID", "G10" }, { "DocID", 101 } } }, out form);
@@ -32,7 +32,7 @@ public class HostCallTests
     }
 
     [Fact]
-    public void J3_AnUnknownAgentTaskIsShownAndTheNewParametersStay()
+    public void AnUnknownAgentTaskIsShownAndTheNewParametersStay()
     {
         Form form;
         Host host = Host.Open(new ReportArgs { agentID = "NOBODY", angetSchedNum = 1, agentTaskNum = 1 }, out form);
@@ -44,7 +44,7 @@ public class HostCallTests
     }
 
     [Fact]
-    public void J4_AProcessSetLaunchLoadsTheSavedTask()
+    public void AProcessSetLaunchLoadsTheSavedTask()
     {
         Form form;
         ProcessArgs task = new ProcessArgs { processCompany = "C4", processSystemCode = "ERP", processID = "P4", taskNum = 4, ValueIn = new Hashtable { { "GroupID", "SAVED" }, { "DocID", 44 } } };
@@ -67,7 +67,7 @@ public class HostCallTests
     }
 
     [Fact]
-    public void J6_TheSubmitButtonRunsTheProcessAndOtherButtonsDoNothing()
+    public void TheSubmitButtonRunsTheProcessAndOtherButtonsDoNothing()
     {
         Form form;
         Host host = Host.Open(new LaunchFormOptions { ValueIn = "G6" }, out form);
@@ -83,7 +83,7 @@ public class HostCallTests
     }
 
     [Fact]
-    public void J11_TokenListsComeFromTheServerByDataType()
+    public void TokenListsComeFromTheServerByDataType()
     {
         Form form;
         Host host = Host.Open(null, out form);
@@ -94,7 +94,7 @@ public class HostCallTests
     }
 
     [Fact]
-    public void J12_ConnectingNeedsALaunchingSenderWithASession()
+    public void ConnectingNeedsALaunchingSenderWithASession()
     {
         ApplicationException noLaunch = Assert.Throws<ApplicationException>(() => new APPIVoidingPostAdapter(new object()).BOConnect());
         Assert.Equal("invalidSender", noLaunch.Message);

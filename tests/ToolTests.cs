@@ -19,7 +19,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J5_GenerateRunsTheProcessWithTheOpenedValues()
+    public void GenerateRunsTheProcessWithTheOpenedValues()
     {
         Form form;
         Open("G5", 51, 2, out form);
@@ -35,7 +35,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J7_ProcessToolSavesTheParametersAsAProcessTask()
+    public void ProcessToolSavesTheParametersAsAProcessTask()
     {
         Form form;
         Host.Open(new ProcessArgs { processCompany = "C7", processSystemCode = "ERP", processID = "P7", taskNum = 7, ValueIn = new Hashtable { { "GroupID", "G7" } } }, out form);
@@ -54,7 +54,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J8_ClearGetsNewParameters()
+    public void ClearGetsNewParameters()
     {
         Form form;
         Host host = Open("G8", 81, 1, out form);
@@ -68,7 +68,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J9_ClosingWithNoToolClickedCancelsTheStatusChange()
+    public void ClosingWithNoToolClickedCancelsTheStatusChange()
     {
         Form form;
         Open("G9", 91, 4, out form);
@@ -80,7 +80,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J9_ClosingAfterAToolClickCancelsNothing()
+    public void ClosingAfterAToolClickCancelsNothing()
     {
         Form form;
         Open("G9b", 92, 1, out form);
@@ -93,7 +93,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J9_ARefusedCancelIsShownAndTheFormStillCloses()
+    public void ARefusedCancelIsShownAndTheFormStillCloses()
     {
         Form form;
         Open("G9c", -1, 1, out form);
