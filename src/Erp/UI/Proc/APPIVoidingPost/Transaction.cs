@@ -303,10 +303,8 @@ namespace Erp.UI.Proc.APPIVoidingPost
         /// </summary>
         protected override bool adapterGetNewParameters()
         {
-            bool retVal = true;
             // The adapter either returns true or throws, so this never yields false.
-            retVal = adapter.GetNewParameters();
-            return retVal;
+            return adapter.GetNewParameters();
         }
 
         /// <summary>
